@@ -1,0 +1,18 @@
+using System.Threading;
+using System.Threading.Tasks;
+using Solribex.Capacidade.Dominio.Estrutura.Modelo.ModuloChecklist;
+using Solribex.Domain.Model;
+
+namespace Solribex.Capacidade.Dominio.Campo.Modelo.ModuloChecklist.AgregadoChecklistVeiculo
+{
+    public interface RepositorioChecklistVeiculo : RepositorioLeituraChecklistVeiculo
+    {
+        Task Salvar(ChecklistVeiculo tipoChecklistVeiculo, WorkContext context = default);
+
+        Task Adicionar(ChecklistVeiculo tipoChecklistVeiculo, WorkContext context = default);
+
+        Task Remover(ChecklistVeiculo tipoChecklistVeiculo, WorkContext context = default);
+
+        Task<IdentidadeChecklistVeiculo> CriarNovaIdentidade(CancellationToken cancellationToken = default);
+    }
+}

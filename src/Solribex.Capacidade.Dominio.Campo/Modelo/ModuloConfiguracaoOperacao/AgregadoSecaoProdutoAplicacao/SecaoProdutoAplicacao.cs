@@ -1,0 +1,71 @@
+using Solribex.Capacidade.Dominio.Estrutura.Modelo.ModuloConfiguracaoOperacao;
+using Solribex.Dominio.Modelo;
+using Solribex.Domain.Model;
+using Solribex.Mathematics.Model.Dimensions.Length;
+using Solribex.Validation;
+
+namespace Solribex.Capacidade.Dominio.Campo.Modelo.ModuloConfiguracaoOperacao.AgregadoSecaoProdutoAplicacao
+{
+    public class SecaoProdutoAplicacao
+        : EntityBase<IdentidadeSecaoProdutoAplicacao>
+    {
+        public SecaoProdutoAplicacao(
+            IdentidadeSecaoProdutoAplicacao identidade,
+            IdentidadeProdutoAplicacao produtoAplicacao,
+            NomeEntidade nome,
+            float deslocamentoX, 
+            float deslocamentoY,
+            Metre largura)
+            : base(identidade)
+        {
+
+            ProdutoAplicacao = produtoAplicacao;
+            AlterarNome(nome);
+            AlterarDeslocamentoSecao(deslocamentoX, deslocamentoY);
+            AlterarLargura(largura);
+        }
+
+        public IdentidadeSecaoProdutoAplicacao Identidade => Identity;
+
+        public IdentidadeProdutoAplicacao ProdutoAplicacao { get; }
+
+        public NomeEntidade Nome { get; private set; }
+
+        public float DeslocamentoX { get; private set; }
+
+        public float DeslocamentoY { get; private set; }
+
+        public Metre Largura { get; private set; }
+
+        public DomainEventCollection AlterarNome(NomeEntidade novoNome)
+        {
+            Requires.NotNull(novoNome, nameof(novoNome));
+
+            if (Nome == novoNome)
+                return Resultado.NenhumaAlteracaoRealizada;
+
+            Nome = novoNome;
+
+            return Resultado.NenhumEvento;
+        }
+
+        public DomainEventCollection AlterarDeslocamentoSecao(float novoDeslocamentoX, float novoDeslocamentoY)
+        {
+            if (DeslocamentoX == novoDeslocamentoX && DeslocamentoY == novoDeslocamentoY)
+                return Resultado.NenhumaAlteracaoRealizada;
+
+            DeslocamentoX = novoDeslocamentoX;
+            DeslocamentoY = novoDeslocamentoY;
+            return Resultado.NenhumEvento;
+        }
+
+        public DomainEventCollection AlterarLargura(Metre novaLargura)
+        {
+            if (Largura == novaLargura)
+                return Resultado.NenhumaAlteracaoRealizada;
+
+            Largura = novaLargura;
+            return Resultado.NenhumEvento;
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using Solribex.Capacidade.Dominio.Estrutura.Modelo;
+using Solribex.Capacidade.Dominio.Estrutura.Modelo.ModuloEvento;
+using Solribex.Domain.Model;
+using Solribex.Dominio.Modelo;
+using Solribex.Validation;
+
+namespace Solribex.Capacidade.Dominio.Campo.Modelo.ModuloEvento.AgregadoEventoOcupacao
+{
+    public class EventoOcupacao : EntityBase<IdentidadeEventoOcupacao>
+    {
+        public EventoOcupacao(
+            IdentidadeEventoOcupacao identidade, 
+            IdentidadeTipoEventoOcupacao tipoEventoOcupacao,
+            NomeEntidade nome, 
+            UnidadeMedida unidadeMedida) : base(identidade)
+        {
+            TipoEventoOcupacao = tipoEventoOcupacao;
+            AlterarNome(nome);
+            AlterarUnidadeMedida(unidadeMedida);
+        }
+
+        protected EventoOcupacao(
+            IdentidadeEventoOcupacao identidade, 
+            IdentidadeTipoEventoOcupacao tipoEventoOcupacao, 
+            NomeEntidade nome, 
+            UnidadeMedida unidadeMedida,
+            ValorPadrao valorPadrao) : this(identidade, tipoEventoOcupacao, nome, unidadeMedida)
+        {
+            AlterarValorPadrao(valorPadrao);
+        }
+
+        public IdentidadeEventoOcupacao Identidade => base.Identity;
+        public IdentidadeTipoEventoOcupacao TipoEventoOcupacao { get; }
+        public NomeEntidade Nome { get; private set; }
+        public UnidadeMedida UnidadeMedida { get; private set; }
+        public ValorPadrao ValorPadrao { get; private set; }
+
+        public DomainEventCollection AlterarNome(NomeEntidade novoNome)
+        {
+            Requires.NotNull(novoNome, nameof(novoNome));
+
+            if (Nome == novoNome) return Resultado.NenhumaAlteracaoRealizada;
+
+            Nome = novoNome;
+            return Resultado.NenhumEvento;
+        }
+
+        public DomainEventCollection AlterarUnidadeMedida(UnidadeMedida novaUnidadeMedida)
+        {
+            if (UnidadeMedida == novaUnidadeMedida) return Resultado.NenhumaAlteracaoRealizada;
+
+            UnidadeMedida = novaUnidadeMedida;
+            return Resultado.NenhumEvento;
+        }
+
+        public DomainEventCollection AlterarValorPadrao(ValorPadrao novoValorPadrao)
+        {
+            if (ValorPadrao == novoValorPadrao) return Resultado.NenhumaAlteracaoRealizada;
+
+            ValorPadrao = novoValorPadrao;
+            return Resultado.NenhumEvento;
+        }
+    }
+}
