@@ -2,7 +2,6 @@ using Solribex.Capacidade.Dominio.Estrutura.Modelo.ModuloAtividade;
 using Solribex.Capacidade.Dominio.Estrutura.Modelo.ModuloChecklist;
 using Solribex.Dominio.Modelo;
 using Solribex.Domain.Model;
-using Solribex.Mathematics.Model.Dimensions.Angle;
 using Solribex.Mathematics.Model.Dimensions.Length;
 using Solribex.Mathematics.Model.Dimensions.Speed;
 using Solribex.Validation;

@@ -1,7 +1,6 @@
 using Solribex.Capacidade.Dominio.Estrutura.Modelo.ModuloConfiguracaoOperacao;
 using Solribex.Dominio.Modelo;
 using Solribex.Domain.Model;
-using Solribex.Mathematics.Model.Dimensions.Angle;
 using Solribex.Mathematics.Model.Dimensions.Length;
 using Solribex.Validation;
 
