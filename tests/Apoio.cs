@@ -13,5 +13,14 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.Testes
             Assert.Same(Resultado.NenhumEvento, alterar());
             Assert.Same(Resultado.NenhumaAlteracaoRealizada, alterar());
         }
+
+        /// <summary>Define uma data e a mesma data no horário local: as datas são comparadas em UTC, então a segunda não altera nada.</summary>
+        public static DateTime AlteraDataSoNaPrimeira(Func<DateTime?, DomainEventCollection> alterar)
+        {
+            var instante = new DateTime(2026, 3, 1, 12, 0, 0, DateTimeKind.Utc);
+            Assert.Same(Resultado.NenhumEvento, alterar(instante));
+            Assert.Same(Resultado.NenhumaAlteracaoRealizada, alterar(instante.ToLocalTime()));
+            return instante;
+        }
     }
 }
