@@ -106,30 +106,36 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.Testes
             var implementoOperacao = new ImplementoOperacao(new IdentidadeImplementoOperacao(Guid.NewGuid()));
             var tipoImplementoAtividade = new TipoImplementoAtividade(new IdentidadeTipoImplementoAtividade(Guid.NewGuid()));
 
-            DefineAsOitoJuntas(implementoOperacao.DefinirCaracteristicas);
-            DefineAsOitoJuntas(tipoImplementoAtividade.DefinirCaracteristicas);
-            AlteraSoNaPrimeira(() => implementoOperacao.DefinirRecomendacaoImplemento("Calibrar antes do uso"));
-            AlteraSoNaPrimeira(() => tipoImplementoAtividade.DefinirRecomencaoTipoImplemento("Calibrar antes do uso"));
-
-            Assert.Equal(
-                (800f, 1200f, new KilometrePerHour(10), new KilometrePerHour(20), 1500f, 2000f, new KilometrePerHour(5), new KilometrePerHour(9), "Calibrar antes do uso"),
-                (implementoOperacao.RpmMinimoTranslado.Value, implementoOperacao.RpmMaximoTranslado.Value, implementoOperacao.VelocidadeMinimaTranslado.Value,
-                 implementoOperacao.VelocidadeMaximaTranslado.Value, implementoOperacao.RpmMinimoTrabalho.Value, implementoOperacao.RpmMaximoTrabalho.Value,
-                 implementoOperacao.VelocidadeMinimaTrabalho.Value, implementoOperacao.VelocidadeMaximaTrabalho.Value, implementoOperacao.RecomendacaoImplemento));
-            Assert.Equal(
-                (800f, 1200f, new KilometrePerHour(10), new KilometrePerHour(20), 1500f, 2000f, new KilometrePerHour(5), new KilometrePerHour(9), "Calibrar antes do uso"),
-                (tipoImplementoAtividade.RpmMinimoTranslado.Value, tipoImplementoAtividade.RpmMaximoTranslado.Value, tipoImplementoAtividade.VelocidadeMinimaTranslado.Value,
-                 tipoImplementoAtividade.VelocidadeMaximaTranslado.Value, tipoImplementoAtividade.RpmMinimoTrabalho.Value, tipoImplementoAtividade.RpmMaximoTrabalho.Value,
-                 tipoImplementoAtividade.VelocidadeMinimaTrabalho.Value, tipoImplementoAtividade.VelocidadeMaximaTrabalho.Value, tipoImplementoAtividade.RecomencaoTipoImplemento));
+            DefineAsOitoJuntasEARecomendacao(
+                implementoOperacao.DefinirCaracteristicas,
+                implementoOperacao.DefinirRecomendacaoImplemento,
+                () => (implementoOperacao.RpmMinimoTranslado, implementoOperacao.RpmMaximoTranslado, implementoOperacao.VelocidadeMinimaTranslado,
+                       implementoOperacao.VelocidadeMaximaTranslado, implementoOperacao.RpmMinimoTrabalho, implementoOperacao.RpmMaximoTrabalho,
+                       implementoOperacao.VelocidadeMinimaTrabalho, implementoOperacao.VelocidadeMaximaTrabalho, implementoOperacao.RecomendacaoImplemento));
+            DefineAsOitoJuntasEARecomendacao(
+                tipoImplementoAtividade.DefinirCaracteristicas,
+                tipoImplementoAtividade.DefinirRecomencaoTipoImplemento,
+                () => (tipoImplementoAtividade.RpmMinimoTranslado, tipoImplementoAtividade.RpmMaximoTranslado, tipoImplementoAtividade.VelocidadeMinimaTranslado,
+                       tipoImplementoAtividade.VelocidadeMaximaTranslado, tipoImplementoAtividade.RpmMinimoTrabalho, tipoImplementoAtividade.RpmMaximoTrabalho,
+                       tipoImplementoAtividade.VelocidadeMinimaTrabalho, tipoImplementoAtividade.VelocidadeMaximaTrabalho, tipoImplementoAtividade.RecomencaoTipoImplemento));
         }
 
-        /// <summary>As oito características só ficam iguais quando todas são iguais: mudar apenas a última altera.</summary>
-        private static void DefineAsOitoJuntas(DefinirCaracteristicas definir)
+        /// <summary>As oito características só ficam iguais quando todas são iguais: mudar apenas a última altera.
+        /// Depois define a recomendação e confere os nove valores.</summary>
+        private static void DefineAsOitoJuntasEARecomendacao(
+            DefinirCaracteristicas definir,
+            Func<string, DomainEventCollection> definirRecomendacao,
+            Func<(float?, float?, KilometrePerHour?, KilometrePerHour?, float?, float?, KilometrePerHour?, KilometrePerHour?, string)> atuais)
         {
             AlteraSoNaPrimeira(() => definir(800, 1200, new KilometrePerHour(10), new KilometrePerHour(20), 1500, 2000, new KilometrePerHour(5), new KilometrePerHour(8)));
             Assert.Same(
                 Resultado.NenhumEvento,
                 definir(800, 1200, new KilometrePerHour(10), new KilometrePerHour(20), 1500, 2000, new KilometrePerHour(5), new KilometrePerHour(9)));
+            AlteraSoNaPrimeira(() => definirRecomendacao("Calibrar antes do uso"));
+
+            Assert.Equal(
+                (800f, 1200f, new KilometrePerHour(10), new KilometrePerHour(20), 1500f, 2000f, new KilometrePerHour(5), new KilometrePerHour(9), "Calibrar antes do uso"),
+                atuais());
         }
     }
 }
