@@ -3,7 +3,6 @@
 // and typed access to SerializationInfo.
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.Linq;
 using System.Runtime.Serialization;
 
@@ -11,11 +10,9 @@ namespace Solribex.Serialization
 {
     public static class SerializationExtensions
     {
-        /// <summary>A read-only view of <paramref name="array"/> whose hash code follows its elements,
-        /// so that it agrees with <see cref="NullableSequenceEqual{T}"/>.</summary>
         public static IReadOnlyList<T> UseAsReadOnly<T>(this T[] array)
         {
-            return new ReadOnlySequence<T>(array);
+            return Array.AsReadOnly(array);
         }
 
         public static bool NullableSequenceEqual<T>(this IEnumerable<T> first, IEnumerable<T> second)
@@ -34,21 +31,6 @@ namespace Solribex.Serialization
         public static void AddValue<T>(this SerializationInfo info, string name, T value)
         {
             info.AddValue(name, value, typeof(T));
-        }
-
-        private sealed class ReadOnlySequence<T> : ReadOnlyCollection<T>
-        {
-            public ReadOnlySequence(T[] array) : base(array)
-            {
-            }
-
-            public override int GetHashCode()
-            {
-                var hash = new HashCode();
-                foreach (var item in this)
-                    hash.Add(item);
-                return hash.ToHashCode();
-            }
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Runtime.Serialization;
 using Solribex.Capacidade.Dominio.Campo.Modelo.ModuloLocal.AgregadoBloco;
@@ -59,6 +60,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.Testes
             Assert.True(geometria == mesma);
             Assert.True(geometria.Equals((object)mesma));
             Assert.Equal(geometria.GetHashCode(), mesma.GetHashCode());
+            Assert.Single(new HashSet<Geometria> { geometria, mesma });
             Assert.True(geometria != new Geometria(new byte[] { 1, 2, 4 }));
             Assert.False(geometria.Equals(null));
         }

@@ -54,7 +54,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo
         /// <see cref="object.GetHashCode()"/>
         public override int GetHashCode()
         {
-            return Valor.GetHashCode();
+            return Valor.Aggregate(0, (hash, item) => HashCode.Combine(hash, item));
         }
 
         /// <summary>
