@@ -39,7 +39,7 @@ namespace Solribex.Dominio.Modelo
 
         public override Boolean Equals(Object obj)
         {
-            return ReferenceEquals(this, obj) || ((obj is NomeEntidade aux) && Equals(aux));
+            return ReferenceEquals(this, obj) || ((obj is NomeEntidade nomeEntidade) && Equals(nomeEntidade));
         }
 
         public override Int32 GetHashCode()

@@ -39,7 +39,7 @@ namespace Solribex.Capacidade.Dominio.Estrutura.Modelo
 
         public override Boolean Equals(Object obj)
         {
-            return ReferenceEquals(this, obj) || ((obj is T aux) && Equals(aux));
+            return ReferenceEquals(this, obj) || ((obj is T objetoValor) && Equals(objetoValor));
         }
 
         public override Int32 GetHashCode()

@@ -40,7 +40,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.ModuloAtividade.AgregadoOpera
 
         public override bool Equals(object obj)
         {
-            return (ReferenceEquals(this, obj)) || ((obj is PrevencaoDeRisco passivo) && Equals(passivo));
+            return (ReferenceEquals(this, obj)) || ((obj is PrevencaoDeRisco prevencaoDeRisco) && Equals(prevencaoDeRisco));
         }
 
         public override int GetHashCode()

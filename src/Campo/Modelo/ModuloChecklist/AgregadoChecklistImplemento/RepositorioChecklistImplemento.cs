@@ -7,11 +7,11 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.ModuloChecklist.AgregadoCheck
 {
     public interface RepositorioChecklistImplemento : RepositorioLeituraChecklistImplemento
     {
-        Task Salvar(ChecklistImplemento tipoChecklistImplemento, WorkContext context = default);
+        Task Salvar(ChecklistImplemento checklistImplemento, WorkContext context = default);
 
-        Task Adicionar(ChecklistImplemento tipoChecklistImplemento, WorkContext context = default);
+        Task Adicionar(ChecklistImplemento checklistImplemento, WorkContext context = default);
 
-        Task Remover(ChecklistImplemento tipoChecklistImplemento, WorkContext context = default);
+        Task Remover(ChecklistImplemento checklistImplemento, WorkContext context = default);
 
         Task<IdentidadeChecklistImplemento> CriarNovaIdentidade(CancellationToken cancellationToken = default);
     }

@@ -7,11 +7,11 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.ModuloChecklist.AgregadoCheck
 {
     public interface RepositorioChecklistVeiculo : RepositorioLeituraChecklistVeiculo
     {
-        Task Salvar(ChecklistVeiculo tipoChecklistVeiculo, WorkContext context = default);
+        Task Salvar(ChecklistVeiculo checklistVeiculo, WorkContext context = default);
 
-        Task Adicionar(ChecklistVeiculo tipoChecklistVeiculo, WorkContext context = default);
+        Task Adicionar(ChecklistVeiculo checklistVeiculo, WorkContext context = default);
 
-        Task Remover(ChecklistVeiculo tipoChecklistVeiculo, WorkContext context = default);
+        Task Remover(ChecklistVeiculo checklistVeiculo, WorkContext context = default);
 
         Task<IdentidadeChecklistVeiculo> CriarNovaIdentidade(CancellationToken cancellationToken = default);
     }

@@ -7,11 +7,11 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.ModuloChecklist.AgregadoItemC
 {
     public interface RepositorioItemChecklistImplemento : RepositorioLeituraItemChecklistImplemento
     {
-        Task Salvar(ItemChecklistImplemento implemento, WorkContext context = default);
+        Task Salvar(ItemChecklistImplemento itemChecklistImplemento, WorkContext context = default);
 
-        Task Adicionar(ItemChecklistImplemento implemento, WorkContext context = default);
+        Task Adicionar(ItemChecklistImplemento itemChecklistImplemento, WorkContext context = default);
 
-        Task Remover(ItemChecklistImplemento implemento, WorkContext context = default);
+        Task Remover(ItemChecklistImplemento itemChecklistImplemento, WorkContext context = default);
 
         Task<IdentidadeItemChecklistImplemento> CriarNovaIdentidade(CancellationToken cancellationToken = default);
     }

@@ -7,11 +7,11 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.ModuloChecklist.AgregadoItemC
 {
     public interface RepositorioItemChecklistVeiculo : RepositorioLeituraItemChecklistVeiculo
     {
-        Task Salvar(ItemChecklistVeiculo implemento, WorkContext context = default);
+        Task Salvar(ItemChecklistVeiculo itemChecklistVeiculo, WorkContext context = default);
 
-        Task Adicionar(ItemChecklistVeiculo implemento, WorkContext context = default);
+        Task Adicionar(ItemChecklistVeiculo itemChecklistVeiculo, WorkContext context = default);
 
-        Task Remover(ItemChecklistVeiculo implemento, WorkContext context = default);
+        Task Remover(ItemChecklistVeiculo itemChecklistVeiculo, WorkContext context = default);
 
         Task<IdentidadeItemChecklistVeiculo> CriarNovaIdentidade(CancellationToken cancellationToken = default);
     }

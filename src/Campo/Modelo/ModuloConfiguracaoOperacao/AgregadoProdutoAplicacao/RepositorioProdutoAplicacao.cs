@@ -7,11 +7,11 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.ModuloConfiguracaoOperacao.Ag
 {
     public interface RepositorioProdutoAplicacao : RepositorioLeituraProdutoAplicacao
     {
-        Task Salvar(ProdutoAplicacao configuracaoOperacao, WorkContext context = default);
+        Task Salvar(ProdutoAplicacao produtoAplicacao, WorkContext context = default);
 
-        Task Adicionar(ProdutoAplicacao configuracaoOperacao, WorkContext context = default);
+        Task Adicionar(ProdutoAplicacao produtoAplicacao, WorkContext context = default);
 
-        Task Remover(ProdutoAplicacao configuracaoOperacao, WorkContext context = default);
+        Task Remover(ProdutoAplicacao produtoAplicacao, WorkContext context = default);
 
         Task<IdentidadeProdutoAplicacao> CriarNovaIdentidade(CancellationToken cancellationToken = default);
     }

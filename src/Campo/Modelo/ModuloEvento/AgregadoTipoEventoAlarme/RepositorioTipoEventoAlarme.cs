@@ -23,12 +23,12 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.ModuloEvento.AgregadoTipoEven
 
     public interface RepositorioTipoEventoAlarme : RepositorioLeituraTipoEventoAlarme
     {
-        Task Adicionar(TipoEventoAlarme categoriaEventoAlarme, WorkContext context = default);
+        Task Adicionar(TipoEventoAlarme tipoEventoAlarme, WorkContext context = default);
 
         Task<IdentidadeTipoEventoAlarme> CriarNovaIdentidade(CancellationToken cancellationToken = default);
 
-        Task Remover(TipoEventoAlarme categoriaEventoAlarme, WorkContext context = default);
+        Task Remover(TipoEventoAlarme tipoEventoAlarme, WorkContext context = default);
 
-        Task Salvar(TipoEventoAlarme categoriaEventoAlarme, WorkContext context = default);
+        Task Salvar(TipoEventoAlarme tipoEventoAlarme, WorkContext context = default);
     }
 }

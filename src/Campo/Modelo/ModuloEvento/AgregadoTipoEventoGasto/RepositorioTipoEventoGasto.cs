@@ -23,12 +23,12 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.ModuloEvento.AgregadoTipoEven
 
     public interface RepositorioTipoEventoGasto : RepositorioLeituraTipoEventoGasto
     {
-        Task Adicionar(TipoEventoGasto categoriaEventoGasto, WorkContext context = default);
+        Task Adicionar(TipoEventoGasto tipoEventoGasto, WorkContext context = default);
 
         Task<IdentidadeTipoEventoGasto> CriarNovaIdentidade(CancellationToken cancellationToken = default);
 
-        Task Remover(TipoEventoGasto categoriaEventoGasto, WorkContext context = default);
+        Task Remover(TipoEventoGasto tipoEventoGasto, WorkContext context = default);
 
-        Task Salvar(TipoEventoGasto categoriaEventoGasto, WorkContext context = default);
+        Task Salvar(TipoEventoGasto tipoEventoGasto, WorkContext context = default);
     }
 }

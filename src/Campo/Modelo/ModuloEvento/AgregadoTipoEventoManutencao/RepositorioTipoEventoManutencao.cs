@@ -23,12 +23,12 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.ModuloEvento.AgregadoTipoEven
 
     public interface RepositorioTipoEventoManutencao : RepositorioLeituraTipoEventoManutencao
     {
-        Task Adicionar(TipoEventoManutencao categoriaEventoManutencao, WorkContext context = default);
+        Task Adicionar(TipoEventoManutencao tipoEventoManutencao, WorkContext context = default);
 
         Task<IdentidadeTipoEventoManutencao> CriarNovaIdentidade(CancellationToken cancellationToken = default);
 
-        Task Remover(TipoEventoManutencao categoriaEventoManutencao, WorkContext context = default);
+        Task Remover(TipoEventoManutencao tipoEventoManutencao, WorkContext context = default);
 
-        Task Salvar(TipoEventoManutencao categoriaEventoManutencao, WorkContext context = default);
+        Task Salvar(TipoEventoManutencao tipoEventoManutencao, WorkContext context = default);
     }
 }

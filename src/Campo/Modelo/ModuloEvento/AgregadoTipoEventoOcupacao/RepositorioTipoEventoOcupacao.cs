@@ -23,12 +23,12 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.ModuloEvento.AgregadoTipoEven
 
     public interface RepositorioTipoEventoOcupacao : RepositorioLeituraTipoEventoOcupacao
     {
-        Task Adicionar(TipoEventoOcupacao categoriaEventoOcupacao, WorkContext context = default);
+        Task Adicionar(TipoEventoOcupacao tipoEventoOcupacao, WorkContext context = default);
 
         Task<IdentidadeTipoEventoOcupacao> CriarNovaIdentidade(CancellationToken cancellationToken = default);
 
-        Task Remover(TipoEventoOcupacao categoriaEventoOcupacao, WorkContext context = default);
+        Task Remover(TipoEventoOcupacao tipoEventoOcupacao, WorkContext context = default);
 
-        Task Salvar(TipoEventoOcupacao categoriaEventoOcupacao, WorkContext context = default);
+        Task Salvar(TipoEventoOcupacao tipoEventoOcupacao, WorkContext context = default);
     }
 }

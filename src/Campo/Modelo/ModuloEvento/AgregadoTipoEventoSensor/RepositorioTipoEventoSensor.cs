@@ -23,12 +23,12 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.ModuloEvento.AgregadoTipoEven
 
     public interface RepositorioTipoEventoSensor : RepositorioLeituraTipoEventoSensor
     {
-        Task Adicionar(TipoEventoSensor categoriaEventoSensor, WorkContext context = default);
+        Task Adicionar(TipoEventoSensor tipoEventoSensor, WorkContext context = default);
 
         Task<IdentidadeTipoEventoSensor> CriarNovaIdentidade(CancellationToken cancellationToken = default);
 
-        Task Remover(TipoEventoSensor categoriaEventoSensor, WorkContext context = default);
+        Task Remover(TipoEventoSensor tipoEventoSensor, WorkContext context = default);
 
-        Task Salvar(TipoEventoSensor categoriaEventoSensor, WorkContext context = default);
+        Task Salvar(TipoEventoSensor tipoEventoSensor, WorkContext context = default);
     }
 }

@@ -51,7 +51,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.ModuloPessoa.AgregadoPessoa
 
         public override Boolean Equals(Object obj)
         {
-            var aoComparar = ReferenceEquals(this, obj) || ((obj is LoginUsuario aux) && Equals(aux));
+            var aoComparar = ReferenceEquals(this, obj) || ((obj is LoginUsuario loginUsuario) && Equals(loginUsuario));
             return aoComparar;
         }
 

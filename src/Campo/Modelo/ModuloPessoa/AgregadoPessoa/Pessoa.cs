@@ -168,7 +168,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.ModuloPessoa.AgregadoPessoa
 
         public override Boolean Equals(Object obj)
         {
-            return (Object)this == obj || (obj is SenhaUsuario x && this.Equals(x));
+            return (Object)this == obj || (obj is SenhaUsuario senhaUsuario && this.Equals(senhaUsuario));
         }
 
         public override Int32 GetHashCode()
