@@ -48,7 +48,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo
         /// <see cref="object.Equals(object)"/>
         public override bool Equals(object obj)
         {
-            return this == obj || ((obj as Geometria) is Geometria geometria && Equals(geometria));
+            return this == obj || (obj is Geometria geometria && Equals(geometria));
         }
 
         /// <see cref="object.GetHashCode()"/>

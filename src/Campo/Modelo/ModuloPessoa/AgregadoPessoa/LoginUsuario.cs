@@ -51,14 +51,12 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.ModuloPessoa.AgregadoPessoa
 
         public override Boolean Equals(Object obj)
         {
-            var aoComparar = ReferenceEquals(this, obj) || ((obj is LoginUsuario loginUsuario) && Equals(loginUsuario));
-            return aoComparar;
+            return ReferenceEquals(this, obj) || ((obj is LoginUsuario loginUsuario) && Equals(loginUsuario));
         }
 
         public override Int32 GetHashCode()
         {
-            var codigoHash = StringComparer.OrdinalIgnoreCase.GetHashCode(this.valor);
-            return codigoHash;
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(this.valor);
         }
 
         public override String ToString()

@@ -159,7 +159,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.ModuloPessoa.AgregadoPessoa
 
         public Boolean Equals(SenhaUsuario other)
         {
-            if ((Object)other == null)
+            if (other is null)
                 return false;
             return String.Equals(
                 this.valor, other.valor, 
@@ -168,7 +168,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.ModuloPessoa.AgregadoPessoa
 
         public override Boolean Equals(Object obj)
         {
-            return (Object)this == obj || (obj is SenhaUsuario senhaUsuario && this.Equals(senhaUsuario));
+            return ReferenceEquals(this, obj) || (obj is SenhaUsuario senhaUsuario && this.Equals(senhaUsuario));
         }
 
         public override Int32 GetHashCode()

@@ -58,7 +58,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.ModuloProduto.AgregadoReceita
         /// <see cref="object.Equals(object)"/>
         public override bool Equals(object obj)
         {
-            return this == obj || (obj as ItemReceita is ItemReceita itemReceita && Equals(itemReceita));
+            return this == obj || (obj is ItemReceita itemReceita && Equals(itemReceita));
         }
 
         /// <see cref="object.GetHashCode()"/>
