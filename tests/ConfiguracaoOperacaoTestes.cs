@@ -71,6 +71,8 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.Testes
                 new[] { 2, 2, 2, 2, 2 },
                 new[] { controlador.NumeroControlador.Valor, sensorConfiguracao.NumeroSensor.Valor, sensorControlador.NumeroSensor.Valor, sensorProduto.NumeroSensor.Valor, sensorSecao.NumeroSensor.Valor });
             Assert.Throws<ArgumentNullException>(() => controlador.AlterarNumeroControlador(null));
+            Assert.Throws<ArgumentNullException>(() => new SensorConfiguracaoOperacao(new IdentidadeSensorConfiguracaoOperacao(Guid.NewGuid()), Nome, null));
+            Assert.Throws<ArgumentNullException>(() => new SensorControlador(new IdentidadeSensorControlador(Guid.NewGuid()), Nome, null));
         }
 
         /// <summary>Os deslocamentos só ficam iguais quando X e Y são iguais: mudar apenas Y altera.</summary>

@@ -10,7 +10,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.ModuloConfiguracaoOperacao.Ag
         public SensorConfiguracaoOperacao(IdentidadeSensorConfiguracaoOperacao identidade, NomeEntidade nome, NumeroSensor numeroSensor) : base(identidade)
         {
             AlterarNome(nome);
-            NumeroSensor = numeroSensor;
+            AlterarNumeroSensor(numeroSensor);
         }
 
         public IdentidadeSensorConfiguracaoOperacao Identidade => Identity;
