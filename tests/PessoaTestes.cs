@@ -51,6 +51,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.Testes
             var erro = Assert.Throws<ArgumentException>(() => new LoginUsuario("  abcd  "));
             Assert.StartsWith(Strings.LoginUsuarioMinimoCaracteres, erro.Message);
             Assert.Equal("valor", erro.ParamName);
+            Assert.Throws<ArgumentException>(() => new LoginUsuario("abcde"));
 
             erro = Assert.Throws<ArgumentException>(() => new SenhaUsuario("  abc  "));
             Assert.StartsWith(Strings.SenhaUsuarioMinimoCaracteres, erro.Message);

@@ -22,7 +22,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.ModuloPessoa.AgregadoPessoa
 
             valor = valor.Trim();
 
-            Requires.Argument(valor.Length >= 5, nameof(valor), Strings.LoginUsuarioMinimoCaracteres);
+            Requires.Argument(valor.Length >= 6, nameof(valor), Strings.LoginUsuarioMinimoCaracteres);
 
             this.valor = valor;
         }
